@@ -31,7 +31,7 @@ namespace SetupForRenraRen
                         rk.Close();
                         // An existing non-empty value wins and the argument is ignored; a missing,
                         // non-string or empty value falls through to the write below.
-                        if (regvalue != null && !string.IsNullOrEmpty(regvalue))
+                        if (!string.IsNullOrEmpty(regvalue))
                             return true;
                     }
                 }
