@@ -27,12 +27,13 @@ namespace PersonRegist
         /// Plain pass-through to a field that starts null.
         /// </summary>
         public int? area {
-            get { return (areaValue); }
+            get { return areaValue; }
             set
             {
                areaValue = value;
             }
-        }private int? areaValue = null;
+        }
+        private int? areaValue;
         public String remarks { get; set; }
     }
 }
